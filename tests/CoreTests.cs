@@ -27,7 +27,7 @@ namespace JALTETEC.Tests
             Assert.Equal(new DateTime(2025, 12, 14, 13, 20, 0, DateTimeKind.Utc), tracker.UnixTimeStampToDateTime(1765718400).ToUniversalTime());
         }
 
-        static int CountNotWhite(Bitmap b)
+        static int CountDrawn(Bitmap b)
         {
             int n = 0;
             for (int x = 0; x < b.Width; x++)
@@ -48,7 +48,7 @@ namespace JALTETEC.Tests
 
             cube.RotateY = 90;
             Bitmap side = cube.DrawCube(new Point(121, 98));
-            Assert.True(CountNotWhite(side) < CountNotWhite(flat) / 2);
+            Assert.True(CountDrawn(side) < CountDrawn(flat) / 2);
         }
     }
 }

@@ -62,7 +62,8 @@ namespace JALTETEC.Tests
             StorageRecord r = t.readFromStorage(5);
             Assert.StartsWith(string.Format("356938035643809; {0:yyyy-MM-dd HH:mm:ss}; lat {1:F6}; lon {2:F6}; speed 4; course 90; sats 8;",
                 r.DateTime.ToUniversalTime(), r.Lat, r.Lon), lines[6]);
-            Assert.Equal(0, t.getTelemetry().ind_wr - t.getTelemetry().ind_rd);
+            Telemetry tm = t.getTelemetry();
+            Assert.Equal(tm.ind_wr, tm.ind_rd);
         }
 
         [Fact]

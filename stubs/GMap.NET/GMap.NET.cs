@@ -68,12 +68,12 @@ namespace GMap.NET.WindowsForms
     {
         internal GMapControl Control;
         public readonly string Id;
-        public readonly MarkerCollection Markers;
+        public readonly OwnedCollection<GMapMarker> Markers;
 
         public GMapOverlay(string id)
         {
             Id = id;
-            Markers = new MarkerCollection(this);
+            Markers = new OwnedCollection<GMapMarker>(m => { m.Overlay = this; Redraw(); });
         }
 
         internal void Redraw()
@@ -81,18 +81,21 @@ namespace GMap.NET.WindowsForms
             if (Control != null) Control.Invalidate();
         }
 
-        public class MarkerCollection : Collection<GMapMarker>
+    }
+
+    /// <summary>
+    /// A list that tells its owner of each item added, so the owner can link and redraw it.
+    /// </summary>
+    public class OwnedCollection<T> : Collection<T>
+    {
+        readonly Action<T> added;
+
+        internal OwnedCollection(Action<T> added) { this.added = added; }
+
+        protected override void InsertItem(int index, T item)
         {
-            readonly GMapOverlay owner;
-
-            internal MarkerCollection(GMapOverlay o) { owner = o; }
-
-            protected override void InsertItem(int index, GMapMarker item)
-            {
-                item.Overlay = owner;
-                base.InsertItem(index, item);
-                owner.Redraw();
-            }
+            base.InsertItem(index, item);
+            added(item);
         }
     }
 
@@ -121,11 +124,11 @@ namespace GMap.NET.WindowsForms
         public MouseButtons DragButton;
         public bool ShowCenter;
         public GMap.NET.MapProviders.GMapProvider MapProvider;
-        public readonly OverlayCollection Overlays;
+        public readonly OwnedCollection<GMapOverlay> Overlays;
 
         public GMapControl()
         {
-            Overlays = new OverlayCollection(this);
+            Overlays = new OwnedCollection<GMapOverlay>(o => { o.Control = this; Invalidate(); });
             DoubleBuffered = true;
         }
 
@@ -172,20 +175,6 @@ namespace GMap.NET.WindowsForms
                     PointF p = ToPixel(m.Position);
                     m.OnRender(e.Graphics, new Point((int)(Width / 2 + p.X - center.X), (int)(Height / 2 + p.Y - center.Y)));
                 }
-        }
-
-        public class OverlayCollection : Collection<GMapOverlay>
-        {
-            readonly GMapControl owner;
-
-            internal OverlayCollection(GMapControl c) { owner = c; }
-
-            protected override void InsertItem(int index, GMapOverlay item)
-            {
-                item.Control = owner;
-                base.InsertItem(index, item);
-                owner.Invalidate();
-            }
         }
     }
 }
