@@ -358,6 +358,7 @@ namespace JALTETEC
             this.ExitMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.Q)));
             this.ExitMenuItem.Size = new System.Drawing.Size(151, 22);
             this.ExitMenuItem.Text = "Выход";
+            this.ExitMenuItem.Click += new System.EventHandler(this.ExitMenuItem_Click);
             // 
             // ServiceMenuItem
             // 

@@ -703,6 +703,11 @@ namespace JALTETEC
             FormAbout.ShowDialog();
         }
 
+        private void ExitMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
         private void RebootToolStripMenuItem_Click(object sender, EventArgs e)
         {
             tracker.Reset();

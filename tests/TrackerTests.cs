@@ -215,6 +215,15 @@ namespace JALTETEC.Tests
             Assert.Equal(5001, other.settings.serv_port);
         }
 
+        [Fact]
+        public void ExpertWindowClosesFromFileExit()
+        {
+            FormPersonalExpert expert = new FormPersonalExpert();
+            expert.Show();
+            ((ToolStripMenuItem)expert.MainMenuStrip.Items["FileMenuItem"]).DropDownItems["ExitMenuItem"].PerformClick();
+            Assert.True(expert.IsDisposed);
+        }
+
         /// <summary>
         /// Spoils the device's replies: the CRC byte, the command echo, or the whole exchange.
         /// </summary>
