@@ -555,6 +555,7 @@ namespace JALTETEC
             Form e2 = new FormChangeFirmware();
             DeviceSearchTimer.Stop();
             e2.ShowDialog();
+            e2.Dispose();
             DeviceSearchTimer.Start();
             this.Show();
         }
@@ -603,6 +604,7 @@ namespace JALTETEC
             DeviceSearchTimer.Stop();
             TrackerPersonalLogger UF = new TrackerPersonalLogger(tracker);
             UF.ShowDialog();
+            UF.Dispose();
             DeviceSearchTimer.Start();
         }
     }

@@ -171,7 +171,16 @@ namespace JALTETEC
                 return;
             // Each call appends one line. The header is written only by StartLogTelemetry when
             // logging is switched on.
-            File.AppendAllText(Path.GetDirectoryName(Application.ExecutablePath) + @"\log_telemetry.csv", T.ToLogString("; "));
+            try
+            {
+                File.AppendAllText(Path.GetDirectoryName(Application.ExecutablePath) + @"\log_telemetry.csv", T.ToLogString("; "));
+            }
+            catch
+            {
+                // A file that cannot be written switches logging off, as in StartLogTelemetry; it
+                // is no sign of a lost link.
+                TelemetryLogCheckBox.Checked = false;
+            }
 
         }
         /// <summary>
@@ -291,8 +300,8 @@ namespace JALTETEC
             tracker.settings.leds_enable = !SetLedsDisable.Checked;
             tracker.settings.gsm_apn_user = SetAPNUser.Text;
             tracker.settings.gsm_apn_pass = SetAPNPass.Text;
-            // Convert.ToSByte throws for values above 127, while the control allows up to 255.
-            tracker.settings.gsm_power_on = Convert.ToSByte(settGSMPowerOnTime.Value);
+            // The control's range of 0 to 255 is the range of the byte the device keeps.
+            tracker.settings.gsm_power_on = Convert.ToByte(settGSMPowerOnTime.Value);
             tracker.settings.gsm_power_period = Convert.ToUInt16(settGSMPowerPeriod.Value);
             tracker.settings.low_batt_level = (byte)SetLowBattLevel.Value;
             tracker.settings.gps_epo_enable = SetAGPSEnable.Checked;
@@ -362,7 +371,10 @@ namespace JALTETEC
             cube3d.FillLeft = true;
             cube3d.FillRight = true;
             cube3d.FillTop = true;
+            Image old = TrackerPosition.Image;
             TrackerPosition.Image = cube3d.DrawCube(ptCenter);
+            if (old != null)
+                old.Dispose();
         }
 
 
@@ -455,6 +467,11 @@ namespace JALTETEC
         /// </summary>
         private void FactorySettings_Click(object sender, EventArgs e)
         {
+            if (tracker == null)
+            {
+                log("Трекер не подключен", true);
+                return;
+            }
             tracker.loadDefaultSettings();
         }
 
@@ -463,6 +480,11 @@ namespace JALTETEC
         /// </summary>
         private void Clear_Click(object sender, EventArgs e)
         {
+            if (tracker == null)
+            {
+                log("Трекер не подключен", true);
+                return;
+            }
             tracker.eraseBlackBox();
         }
 
@@ -507,10 +529,12 @@ namespace JALTETEC
                 // from the device.
                 SettFieldsToObj();
                 XmlDocument doc = tracker.settings.toXML();
-                XmlTextWriter writer = new XmlTextWriter(saveFileDialog1.FileName, null);
-                writer.Formatting = Formatting.Indented;
-                doc.Save(writer);
-                writer.Close();
+                using (XmlTextWriter writer = new XmlTextWriter(saveFileDialog1.FileName, null))
+                {
+                    writer.Formatting = Formatting.Indented;
+                    doc.Save(writer);
+                    writer.Close();
+                }
                 log("Настройки успешно записаны", false);
             }
             catch
@@ -553,13 +577,20 @@ namespace JALTETEC
             if (openFileDialog1.ShowDialog() != DialogResult.OK)
                 return;
             XmlDocument doc = new XmlDocument();
-            doc.Load(openFileDialog1.FileName);
-            // The form is updated only when fromXML accepts the file. The settings are loaded into
-            // memory only and reach the device only through the save button.
-            if (tracker.settings.fromXML(doc) == true)
+            try
             {
-                //заполнение интерфейса информацией
-                FillSettingsFields();
+                doc.Load(openFileDialog1.FileName);
+                // The form is updated only when fromXML accepts the file. The settings are loaded into
+                // memory only and reach the device only through the save button.
+                if (tracker.settings.fromXML(doc) == true)
+                {
+                    //заполнение интерфейса информацией
+                    FillSettingsFields();
+                }
+            }
+            catch
+            {
+                log("Ошибка чтения файла настроек", true);
             }
         }
 
@@ -637,6 +668,11 @@ namespace JALTETEC
 
         private void DefaultSettingsMenuItem_Click(object sender, EventArgs e)
         {
+            if (tracker == null)
+            {
+                log("Трекер не подключен", true);
+                return;
+            }
             if (tracker.loadDefaultSettings() == TrackerResponseCode.OK)
             {
                 log("Установка заводских настроек успешно выполнена", false);
@@ -647,6 +683,11 @@ namespace JALTETEC
 
         private void полныйСбросToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (tracker == null)
+            {
+                log("Трекер не подключен", true);
+                return;
+            }
             if (tracker.eraseFull() == TrackerResponseCode.OK)
             {
                 log("Полная очистка успешно выполнена", false);
@@ -657,6 +698,11 @@ namespace JALTETEC
 
         private void очисткаЧерногоЯщикаToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (tracker == null)
+            {
+                log("Трекер не подключен", true);
+                return;
+            }
             if (tracker.eraseBlackBox() == TrackerResponseCode.OK)
             {
                 log("Очистка черного ящика успешно выполнена", false);
@@ -668,6 +714,11 @@ namespace JALTETEC
         #region Функции обработки URL
         private void TrackerURL_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (tracker == null)
+            {
+                log("Трекер не подключен", true);
+                return;
+            }
             Process.Start(tracker.Url);
         }
         #endregion
@@ -701,6 +752,7 @@ namespace JALTETEC
         {
             Form FormAbout = new FormAbout();
             FormAbout.ShowDialog();
+            FormAbout.Dispose();
         }
 
         private void ExitMenuItem_Click(object sender, EventArgs e)
@@ -710,6 +762,11 @@ namespace JALTETEC
 
         private void RebootToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (tracker == null)
+            {
+                log("Трекер не подключен", true);
+                return;
+            }
             tracker.Reset();
         }
         /// <summary>
@@ -761,6 +818,11 @@ namespace JALTETEC
         /// </summary>
         private void GetBlackBoxItems_Click(object sender, EventArgs e)
         {
+            if (tracker == null)
+            {
+                log("Трекер не подключен", true);
+                return;
+            }
             BlackBoxDataSet.Tables["BlackBoxDataTable"].Clear();
             TrackerResponseCode Result;
             if (BlackBoxByIndex.Checked == true)
@@ -829,11 +891,21 @@ namespace JALTETEC
 
         private void AgpsCheckToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (tracker == null)
+            {
+                log("Трекер не подключен", true);
+                return;
+            }
             tracker.AgpsCheck();
         }
 
         private void AgpsClearToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (tracker == null)
+            {
+                log("Трекер не подключен", true);
+                return;
+            }
             tracker.AgpsClear();
         }
 
@@ -847,6 +919,11 @@ namespace JALTETEC
         #region Функции обработки URL
         private void TrackerManual_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
+            if (tracker == null)
+            {
+                log("Трекер не подключен", true);
+                return;
+            }
             Process.Start(tracker.Manual);
         }
         #endregion

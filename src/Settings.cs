@@ -21,7 +21,7 @@ namespace JALTETEC
         public String gsm_apn;
         public String gsm_apn_user;
         public String gsm_apn_pass;
-        public SByte gsm_power_on;
+        public Byte gsm_power_on;
         public UInt16 gsm_power_period;
 
         // ALL

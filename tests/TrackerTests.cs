@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using HidSharp;
@@ -60,7 +61,7 @@ namespace JALTETEC.Tests
             s.gsm_apn = "internet.example";
             s.gsm_apn_user = "user";
             s.gsm_apn_pass = "pass";
-            s.gsm_power_on = 7;
+            s.gsm_power_on = 200;
             s.gsm_power_period = 300;
             s.mode = 3;
             s.event_angle_change = 15;
@@ -96,6 +97,10 @@ namespace JALTETEC.Tests
             Assert.Equal(TrackerResponseCode.OK, other.getSettings());
             AssertSame(t.settings, other.settings);
             Assert.Equal(new byte[] { 1, 3 }, other.HardwareVersion);
+
+            // The device turns down the last block.
+            t.hid_stream = new FaultyStream(t.hid_stream, 4);
+            Assert.Equal(TrackerResponseCode.ERROR, t.saveSettings());
         }
 
         [Fact]
@@ -224,13 +229,100 @@ namespace JALTETEC.Tests
             Assert.True(expert.IsDisposed);
         }
 
+        static T Member<T>(Form form, string name)
+        {
+            return (T)typeof(FormPersonalExpert).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        static void Call(Form form, string handler, EventArgs e)
+        {
+            typeof(FormPersonalExpert).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, e });
+        }
+
+        // Clicks a button as a user does, on its own page of the window.
+        static void Press(Form form, string button, string page)
+        {
+            Member<TabControl>(form, "MainTabs").SelectedTab = Member<TabPage>(form, page);
+            Member<Button>(form, button).PerformClick();
+        }
+
+        [Fact]
+        public void ExpertWindowCommandsWaitForTheTracker()
+        {
+            using (FormPersonalExpert expert = new FormPersonalExpert())
+            {
+                expert.Show();
+                foreach (string item in new[] { "DefaultSettingsMenuItem", "полныйСбросToolStripMenuItem", "очисткаЧерногоЯщикаToolStripMenuItem",
+                    "RebootToolStripMenuItem", "AgpsCheckToolStripMenuItem", "AgpsClearToolStripMenuItem" })
+                    Member<ToolStripItem>(expert, item).PerformClick();
+                Press(expert, "GetBlackBoxItems", "tabTelemetry");
+                Call(expert, "FactorySettings_Click", EventArgs.Empty);
+                Call(expert, "Clear_Click", EventArgs.Empty);
+                Call(expert, "TrackerURL_LinkClicked", null);
+                Call(expert, "TrackerManual_LinkClicked", null);
+                Assert.Equal("Трекер не подключен", Member<ToolStripItem>(expert, "logs").Text);
+                Assert.Equal(40, device.WriteIndex);
+            }
+        }
+
+        [Fact]
+        public void ExpertWindowSavesTheSettingsPage()
+        {
+            using (FormPersonalExpert expert = new FormPersonalExpert())
+            {
+                expert.Show();
+                Call(expert, "RefreshTimer_Tick", EventArgs.Empty);
+                Member<ComboBox>(expert, "settTrackerMode").SelectedIndex = 1;
+                Member<NumericUpDown>(expert, "settGSMPowerOnTime").Value = 200;
+                Press(expert, "settSave", "tabSett");
+                Assert.Equal("Настройки успешно сохранены", Member<ToolStripItem>(expert, "logs").Text);
+                Assert.Equal(200, Member<NumericUpDown>(expert, "settGSMPowerOnTime").Value);
+            }
+            tracker other = tracker.findDevice();
+            other.getSettings();
+            Assert.Equal(1, other.settings.mode);
+            Assert.Equal(200, other.settings.gsm_power_on);
+        }
+
+        [Fact]
+        public void ExpertWindowLogsTelemetryAndKeepsTheTrackerWhenTheLogCannotBeWritten()
+        {
+            string file = Path.GetDirectoryName(Application.ExecutablePath) + @"\log_telemetry.csv";
+            using (FormPersonalExpert expert = new FormPersonalExpert())
+            {
+                expert.Show();
+                Call(expert, "RefreshTimer_Tick", EventArgs.Empty);
+                ToolStripMenuItem logging = Member<ToolStripMenuItem>(expert, "TelemetryLogCheckBox");
+                logging.PerformClick();
+                Call(expert, "RefreshTimer_Tick", EventArgs.Empty);
+                string[] lines = File.ReadAllLines(file);
+                Assert.Equal(2, lines.Length);
+                Assert.Equal(Telemetry.LogHeader().TrimEnd('\r', '\n'), lines[0]);
+
+                File.Delete(file);
+                Directory.CreateDirectory(file);
+                try
+                {
+                    Call(expert, "RefreshTimer_Tick", EventArgs.Empty);
+                    Assert.NotNull(Member<tracker>(expert, "tracker"));
+                    Assert.False(logging.Checked);
+                }
+                finally
+                {
+                    Directory.Delete(file);
+                }
+            }
+        }
+
         /// <summary>
-        /// Spoils the device's replies: the CRC byte, the command echo, or the whole exchange.
+        /// Spoils the device's replies: the CRC byte, the command echo, or the whole exchange; or
+        /// answers the settings block's save with an error.
         /// </summary>
         class FaultyStream : HidStream
         {
             readonly HidStream inner;
             readonly int fault;
+            byte command;
 
             public FaultyStream(HidStream inner, int fault) : base((HidDevice)inner.Device)
             {
@@ -241,13 +333,17 @@ namespace JALTETEC.Tests
             public override void SetFeature(byte[] buffer, int offset, int count)
             {
                 if (fault == 3) throw new IOException("link lost");
+                command = buffer[offset + 1];
                 inner.SetFeature(buffer, offset, count);
             }
 
             public override int Read(byte[] buffer, int offset, int count)
             {
                 int n = inner.Read(buffer, offset, count);
-                buffer[offset + (fault == 1 ? 63 : 1)] ^= 0x5A;
+                if (fault == 4)
+                    buffer[offset + 2] = command == tracker_personal.CMD_SAVE_SETTINGS2 ? (byte)TrackerResponseCode.ERROR : buffer[offset + 2];
+                else
+                    buffer[offset + (fault == 1 ? 63 : 1)] ^= 0x5A;
                 return n;
             }
 

@@ -67,6 +67,20 @@ namespace JALTETEC.Tests
         }
 
         [Fact]
+        public void RecordsOnBothSidesOfTheLogsEndAreSent()
+        {
+            device.ReadIndex = device.WriteIndex = TrackerDevice.Capacity - 2;
+            for (int i = 0; i < 5; i++)
+                device.AddRecord(1, 1765718400u + (uint)(i * 60), device.Lat, device.Lon);
+            int received = 0;
+            Assert.Null(Upload(s => received = global::TelemetryServer.Program.Serve(s, new StringWriter())));
+
+            Assert.Equal(5, received);
+            Assert.Equal(3, device.ReadIndex);
+            Assert.Equal(3, device.WriteIndex);
+        }
+
+        [Fact]
         public void UnacknowledgedHandshakeSendsNoRecord()
         {
             int extra = -1;

@@ -416,8 +416,7 @@ namespace JALTETEC.TrackerPersonal
 
         /// <summary>
         /// The address is 16-bit and the offset is a single byte, unlike readFromStorage's 24-bit
-        /// index. The reply CRC is not checked here, and on an exception the raw request buffer is
-        /// returned rather than null.
+        /// index. The reply CRC is not checked here; a failed exchange gives null.
         /// </summary>
         public override byte[] readFlash(int addr, int offset)
         {
@@ -443,6 +442,7 @@ namespace JALTETEC.TrackerPersonal
             }
             catch
             {
+                return null;
             }
             return data;
         }
@@ -650,9 +650,7 @@ namespace JALTETEC.TrackerPersonal
                 settings.bluetooth_enable = Convert.ToBoolean((0x01 & (data[39] >> 1)));
 
                 settings.mode = data[40];
-                // Convert.ToSByte throws on byte values above 127. The catch then turns the whole
-                // read into ERROR.
-                settings.gsm_power_on = Convert.ToSByte(data[41]);
+                settings.gsm_power_on = data[41];
                 settings.gsm_power_period = Convert.ToUInt16((data[42] << 8) + data[43]);
                 settings.low_batt_level = data[44];
 
@@ -701,10 +699,16 @@ namespace JALTETEC.TrackerPersonal
             hid_stream.SetFeature(data, 0, 65);
             data = new byte[64];
             // A factory reset can take up to two minutes. The timeout is restored to 3 s
-            // afterwards, but only if Read returns; a timeout exception leaves 120 s set.
+            // afterwards, also when Read throws.
             hid_stream.ReadTimeout = 120000;
-            hid_stream.Read(data, 0, 64);
-            hid_stream.ReadTimeout = 3000;
+            try
+            {
+                hid_stream.Read(data, 0, 64);
+            }
+            finally
+            {
+                hid_stream.ReadTimeout = 3000;
+            }
             if (Crc8.gen(data, 0, 64) != 0) //ошибка CRC
                 return TrackerResponseCode.ERROR;
             if (data[1] != CMD_RESET_DEFAULT) //ошибка передачи
@@ -807,8 +811,7 @@ namespace JALTETEC.TrackerPersonal
 
         /// <summary>
         /// The password is written first, and only when it is non-empty. Then phones, APN
-        /// credentials and server go out, each stopping on a non-OK status. The final block's reply
-        /// is read but not checked, so OK here does not confirm it.
+        /// credentials, server and the final block go out, each stopping on a non-OK status.
         /// </summary>
         public override TrackerResponseCode saveSettings()
         {
@@ -855,7 +858,9 @@ namespace JALTETEC.TrackerPersonal
             hid_stream.SetFeature(data, 0, 65);
             data = new byte[64];
             hid_stream.Read(data, 0, 64);
-            rc = TrackerResponseCode.OK;
+            if (data[1] != CMD_SAVE_SETTINGS2) //ошибка передачи
+                return TrackerResponseCode.ERROR;
+            rc = (TrackerResponseCode)data[2];
 
             return rc;
         }
@@ -912,10 +917,16 @@ namespace JALTETEC.TrackerPersonal
             hid_stream.SetFeature(data, 0, 65);
             data = new byte[64];
             // A full log erase can take up to two minutes. The short timeout is restored
-            // afterwards, subject to the same exception caveat as eraseFull.
+            // afterwards, also when Read throws, as in eraseFull.
             hid_stream.ReadTimeout = 120000;
-            hid_stream.Read(data, 0, 64);
-            hid_stream.ReadTimeout = 3000;
+            try
+            {
+                hid_stream.Read(data, 0, 64);
+            }
+            finally
+            {
+                hid_stream.ReadTimeout = 3000;
+            }
             if (data[1] != CMD_EMPTY_FLASH) //ошибка CMD
                 return TrackerResponseCode.ERROR;
             return (TrackerResponseCode)data[2];
@@ -982,56 +993,62 @@ namespace JALTETEC.TrackerPersonal
             BackgroundWorker worker = (BackgroundWorker)sender;
             tracker_personal t = (tracker_personal)e.Argument;
             Socket client = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-            // Connect throws on failure rather than returning, and nothing here catches it.
-            client.Connect(t.settings.serv_ip, (int)t.settings.serv_port);
-            if (!client.Connected)
+            // The socket is closed however the upload ends.
+            try
             {
-                worker.ReportProgress(0, "Ошибка подключения к установленному серверу");
-                return;
-            }
-
-            if (t.logger_SendHandshake(ref client))
-            {
-                // The read and write pointers from live telemetry bound the upload. If the
-                // pointers have wrapped (ind_wr < ind_rd), count covers the wrap but the loop
-                // condition stops immediately, so nothing is sent.
-                Telemetry tel = t.getTelemetry();
-                int count = tel.ind_wr < tel.ind_rd ? (t.BlackboxCapacity - tel.ind_rd + tel.ind_wr) : (tel.ind_wr - tel.ind_rd);
-                int count_sended = 0;
-                int progress = 0;
-                for (int i = tel.ind_rd; i < tel.ind_wr; i++)
+                // Connect throws on failure rather than returning, and nothing here catches it.
+                client.Connect(t.settings.serv_ip, (int)t.settings.serv_port);
+                if (!client.Connected)
                 {
-                    if (worker.CancellationPending == true)
-                        break;
-                    // The wrap check uses > rather than >=, so index BlackboxCapacity itself is
-                    // read.
-                    if (i > t.BlackboxCapacity) i = 0;
-                    byte[] data = t.logger_read((uint)i);
-                    // Payload byte 3 marks a record as erased (0xFF) or already sent (0x55), and
-                    // such records are skipped. A null from logger_read throws here.
-                    if ((data[3] == 0xFF) || (data[3] == 0x55)) continue;
-                    if (!logger_sendRecord(data, ref client)) break;
-
-                    uint idr = 0;
-                    // Each record is confirmed on the device only after the server acknowledges
-                    // it. Any failure stops the loop, so unsent records stay pending.
-                    TrackerResponseCode rc = t.markAsSend(ref idr);
-                    if (rc != TrackerResponseCode.OK) break;
-
-                    count_sended++;
-                    progress = ((int)Math.Floor(100.0 * count_sended / count));
-                    worker.ReportProgress(progress, count_sended.ToString() + " из " + count.ToString());
+                    worker.ReportProgress(0, "Ошибка подключения к установленному серверу");
+                    return;
                 }
-            }
-            else
-            {
-                worker.ReportProgress(100, "Отменено");
+
+                if (t.logger_SendHandshake(ref client))
+                {
+                    // The read and write pointers from live telemetry bound the upload. If the
+                    // pointers have wrapped (ind_wr < ind_rd), count covers the wrap, and the loop
+                    // walks count slots from the read pointer on.
+                    Telemetry tel = t.getTelemetry();
+                    int count = tel.ind_wr < tel.ind_rd ? (t.BlackboxCapacity - tel.ind_rd + tel.ind_wr) : (tel.ind_wr - tel.ind_rd);
+                    int count_sended = 0;
+                    int progress = 0;
+                    for (int i = tel.ind_rd, n = 0; n < count; i++, n++)
+                    {
+                        if (worker.CancellationPending == true)
+                            break;
+                        // The log has BlackboxCapacity slots; past the last one it goes on at 0.
+                        if (i >= t.BlackboxCapacity) i = 0;
+                        byte[] data = t.logger_read((uint)i);
+                        // Payload byte 3 marks a record as erased (0xFF) or already sent (0x55), and
+                        // such records are skipped. A null from logger_read throws here.
+                        if ((data[3] == 0xFF) || (data[3] == 0x55)) continue;
+                        if (!logger_sendRecord(data, ref client)) break;
+
+                        uint idr = 0;
+                        // Each record is confirmed on the device only after the server acknowledges
+                        // it. Any failure stops the loop, so unsent records stay pending.
+                        TrackerResponseCode rc = t.markAsSend(ref idr);
+                        if (rc != TrackerResponseCode.OK) break;
+
+                        count_sended++;
+                        progress = ((int)Math.Floor(100.0 * count_sended / count));
+                        worker.ReportProgress(progress, count_sended.ToString() + " из " + count.ToString());
+                    }
+                }
+                else
+                {
+                    worker.ReportProgress(100, "Отменено");
+                    return;
+                }
+
+                worker.ReportProgress(100, worker.CancellationPending ? "Отменено" : "Завершено");
                 return;
             }
-
-            // The same "cancelled" text is reported after a normal finish as well.
-            worker.ReportProgress(100, "Отменено");
-            return;
+            finally
+            {
+                client.Close();
+            }
         }
 
         /// <summary>

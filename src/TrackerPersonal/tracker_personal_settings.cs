@@ -171,29 +171,30 @@ namespace JALTETEC.TrackerPersonal
             // The hex file must sit in the executable's directory.
             String file_path = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "\\" +
                                 this.FirmwareFileName;
-            Process dfu = new Process();
+            using (Process dfu = new Process())
+            {
+                dfu.StartInfo.WorkingDirectory = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
+                dfu.StartInfo.FileName = "dfu-programmer.exe";
+                dfu.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                dfu.StartInfo.Arguments = "atxmega128a4u erase --force";
+                dfu.Start();
+                dfu.WaitForExit();
+                if (dfu.ExitCode != 0)
+                    return false;
 
-            dfu.StartInfo.WorkingDirectory = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
-            dfu.StartInfo.FileName = "dfu-programmer.exe";
-            dfu.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            dfu.StartInfo.Arguments = "atxmega128a4u erase --force";
-            dfu.Start();
-            dfu.WaitForExit();
-            if (dfu.ExitCode != 0)
-                return false;
+                // --suppress-bootloader-mem leaves the bootloader region unwritten. The path is quoted
+                // so folders with spaces still work.
+                dfu.StartInfo.Arguments = "atxmega128a4u flash --suppress-bootloader-mem \"" + file_path + "\"";
+                dfu.Start();
+                dfu.WaitForExit();
+                outb = dfu.ExitCode == 0;
 
-            // --suppress-bootloader-mem leaves the bootloader region unwritten. The path is quoted
-            // so folders with spaces still work.
-            dfu.StartInfo.Arguments = "atxmega128a4u flash --suppress-bootloader-mem \"" + file_path + "\"";
-            dfu.Start();
-            dfu.WaitForExit();
-            outb = dfu.ExitCode == 0;
+                // The launch step runs whether or not the flash succeeded, and its result does not
+                // change the return value.
+                ExitFromDFU();
 
-            // The launch step runs whether or not the flash succeeded, and its result does not
-            // change the return value.
-            ExitFromDFU();
-
-            return outb;
+                return outb;
+            }
         }
 
         /// <summary>
@@ -202,16 +203,17 @@ namespace JALTETEC.TrackerPersonal
         /// </summary>
         public override bool ExitFromDFU()
         {
-            Process dfu = new Process();
+            using (Process dfu = new Process())
+            {
+                dfu.StartInfo.WorkingDirectory = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
+                dfu.StartInfo.FileName = "dfu-programmer.exe";
+                dfu.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
+                dfu.StartInfo.Arguments = "atxmega128a4u launch";
+                dfu.Start();
+                dfu.WaitForExit();
 
-            dfu.StartInfo.WorkingDirectory = System.IO.Path.GetDirectoryName(Application.ExecutablePath);
-            dfu.StartInfo.FileName = "dfu-programmer.exe";
-            dfu.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-            dfu.StartInfo.Arguments = "atxmega128a4u launch";
-            dfu.Start();
-            dfu.WaitForExit();
-
-            return dfu.ExitCode == 0;
+                return dfu.ExitCode == 0;
+            }
         }
 
     }
