@@ -448,7 +448,7 @@ namespace JALTETEC
             {
                 try
                 {
-                    Telemetry tr = tracker.getTelemetry();
+                    Telemetry tm = tracker.getTelemetry();
                     String IMEI = tracker.getImei();
                     // An empty IMEI means settings have not been read yet. Reading them fills it
                     // in.
@@ -458,18 +458,18 @@ namespace JALTETEC
                         IMEI = tracker.getImei();
                     }
                     PersonalIMEI.Text = IMEI;
-                    PersonalBattery.Text = tr.IntBattPerc.ToString() + "%";
-                    PersonalGPS.Text = tr.SatCount.ToString();
-                    PersonalGSM.Text = tracker.getRSSI(tr.gsm_rssi);
+                    PersonalBattery.Text = tm.IntBattPerc.ToString() + "%";
+                    PersonalGPS.Text = tm.SatCount.ToString();
+                    PersonalGSM.Text = tracker.getRSSI(tm.gsm_rssi);
                     // The firmware version shows element 1 before element 0, so {3, 1} displays as
                     // "1.3".
                     PersonalFW.Text = tracker.FirmwareVersion[1].ToString() + "."
                         + tracker.FirmwareVersion[0].ToString();
-                    PersonalTemp.Text = tr.accel_temp.ToString() + " °C";
+                    PersonalTemp.Text = tm.accel_temp.ToString() + " °C";
 
                     // The button is enabled only when the read and write indices differ and
                     // settings mode is 3.
-                    if ((tr.ind_rd != tr.ind_wr) && (tracker.settings.mode == 3))
+                    if ((tm.ind_rd != tm.ind_wr) && (tracker.settings.mode == 3))
                     {
                         SendToServer.Enabled = true;
                     }
@@ -492,8 +492,6 @@ namespace JALTETEC
         /// </summary>
         private bool tracker_auth()
         {
-            bool return_b = false;
-
             try
             {
                 TrackerResponseCode resp_code = tracker.authorize("");
@@ -510,19 +508,18 @@ namespace JALTETEC
                     else
                     {
                         resp_code = tracker.authorize(Authform.passwd);
-                        if (resp_code == 0)
+                        if (resp_code == TrackerResponseCode.ERROR)
                         {
                             throw new Exception("Tracker error response");
                         }
                     }
                 }
-                return_b = true;
+                return true;
             }
             catch
             {
-                return_b = false;
+                return false;
             }
-            return return_b;
         }
 
         void tracker_connect()
@@ -552,10 +549,10 @@ namespace JALTETEC
             // and found again afterward.
             tracker = null;
             this.Hide();
-            Form e2 = new FormChangeFirmware();
+            Form FirmwareForm = new FormChangeFirmware();
             DeviceSearchTimer.Stop();
-            e2.ShowDialog();
-            e2.Dispose();
+            FirmwareForm.ShowDialog();
+            FirmwareForm.Dispose();
             DeviceSearchTimer.Start();
             this.Show();
         }
