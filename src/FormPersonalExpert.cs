@@ -20,8 +20,7 @@ namespace JALTETEC
         {
             InitializeComponent();
 
-            GMap.NET.MapProviders.GMapProvider MyMap = new JALTETEC.OsmMelmetixProvider();
-            gMapControl.MapProvider = MyMap;
+            gMapControl.MapProvider = new OsmMelmetixProvider();
             // Зададим режим отдачи клиенту
             GMap.NET.GMaps.Instance.Mode = GMap.NET.AccessMode.ServerAndCache;
             //Зададим позицию по-умолчанию
@@ -66,16 +65,16 @@ namespace JALTETEC
                     {
                     // The first settings read doubles as an authorization probe. NOAUTH means the
                     // device wants a password before it gives out settings.
-                    TrackerResponseCode Result2 = tracker.getSettings();
+                    TrackerResponseCode Result = tracker.getSettings();
                     // Если авторизация не была выполнена
-                    if (Result2 == TrackerResponseCode.NOAUTH)
+                    if (Result == TrackerResponseCode.NOAUTH)
                     {
                         // Пользователю необходимо ввести пароль или задать пароль
-                        Result2 = tracker.authorize(Authform.passwd);
+                        Result = tracker.authorize(Authform.passwd);
                         // The dialog repeats until the device stops answering NOAUTH. There is no
                         // retry limit, so the user leaves only by entering the right password or
                         // choosing restore.
-                        while (Result2 == TrackerResponseCode.NOAUTH)
+                        while (Result == TrackerResponseCode.NOAUTH)
                         {
                             log("Трекер подключен. Введите пароль", false);
                             Authform.ShowDialog();
@@ -85,16 +84,16 @@ namespace JALTETEC
                             {
                                 // выполняем полную очистку трекера
                                 tracker.eraseFull();
-                                Result2 = tracker.authorize("");
+                                Result = tracker.authorize("");
                             }
                             else
-                                Result2 = tracker.authorize(Authform.passwd);
+                                Result = tracker.authorize(Authform.passwd);
                         }
                         //Авторизация пройдена, считываем настройки
-                        Result2 = tracker.getSettings();
+                        Result = tracker.getSettings();
                     }
                     //если настройки считаны, то заполняем интерфейс
-                    if (Result2 == TrackerResponseCode.OK)
+                    if (Result == TrackerResponseCode.OK)
                     {
                         
                         // The fields are filled only after a successful read, because
@@ -216,7 +215,7 @@ namespace JALTETEC
             settAPN.Text = tracker.settings.gsm_apn.ToString();
             // A port below the control's Minimum, which is 1, is shown as 1. Assigning an
             // out-of-range Value to a NumericUpDown throws.
-            settServerPort.Value = tracker.settings.serv_port < settServerPort.Minimum ? 1 : tracker.settings.serv_port;
+            settServerPort.Value = tracker.settings.serv_port < settServerPort.Minimum ? settServerPort.Minimum : tracker.settings.serv_port;
             // Values outside the range are replaced by Minimum so the Value setter cannot throw.
             // The designer Minimum is decimal(5, 0, 0, 65536), which is 5 with scale 1, so 0.5.
             settAccTimeout.Value = ((tracker.settings.acc_motion_timeout < settAccTimeout.Minimum) || (tracker.settings.acc_motion_timeout > settAccTimeout.Maximum)) ? settAccTimeout.Minimum : tracker.settings.acc_motion_timeout;
@@ -750,9 +749,9 @@ namespace JALTETEC
 
         private void AboutMenuItem_Click(object sender, EventArgs e)
         {
-            Form FormAbout = new FormAbout();
-            FormAbout.ShowDialog();
-            FormAbout.Dispose();
+            Form AboutForm = new FormAbout();
+            AboutForm.ShowDialog();
+            AboutForm.Dispose();
         }
 
         private void ExitMenuItem_Click(object sender, EventArgs e)
