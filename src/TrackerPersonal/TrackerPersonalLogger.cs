@@ -212,15 +212,10 @@ namespace JALTETEC.TrackerPersonal
                 Close();
                 return;
             }
-            bool hasData = false;
             Telemetry tm = this.tracker.getTelemetry();
             // Unsent data exists only while the read and write indices differ; equal indices leave
             // the send button disabled.
-            if (tm.ind_rd != tm.ind_wr)
-            {
-                hasData = true;
-            }
-            SendBtn.Enabled = hasData;
+            SendBtn.Enabled = tm.ind_rd != tm.ind_wr;
         }
 
         private void TelemetrySenderBW_ProgressChanged(object sender, ProgressChangedEventArgs e)
@@ -228,7 +223,7 @@ namespace JALTETEC.TrackerPersonal
             this.progressBar1.Value = e.ProgressPercentage;
             // UserState is expected to be non-null on every progress report, since ToString is
             // called on it.
-            this.Text = this.Text = "Идет отправка телеметрии на сервер: отправлено " + e.UserState.ToString();
+            this.Text = "Идет отправка телеметрии на сервер: отправлено " + e.UserState.ToString();
         }
 
         /// <summary>
@@ -263,7 +258,7 @@ namespace JALTETEC.TrackerPersonal
             // The upload is started on the shared worker before switching to the progress page.
             this.tracker.logger_send(BW);
             tabs.SelectedIndex = 1;
-            this.Text = this.Text = "Идет отправка телеметрии на сервер...";
+            this.Text = "Идет отправка телеметрии на сервер...";
         }
 
         private void LaterBtn_Click(object sender, EventArgs e)
