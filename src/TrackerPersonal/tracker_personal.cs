@@ -151,7 +151,7 @@ namespace JALTETEC.TrackerPersonal
         public static double coord_to_degree(double c)
         {
             double m = c % 1000000;
-            double d = (int)((double)(c / 1000000));
+            double d = (int)(c / 1000000);
             return d + m / 10000d / 60d;
         }
 
@@ -205,7 +205,7 @@ namespace JALTETEC.TrackerPersonal
 
                 // Status byte 1 means the password was accepted; any other value is treated as a
                 // wrong password.
-                if (data[2] != 0x01) //неверный пароль
+                if ((TrackerResponseCode)data[2] != TrackerResponseCode.OK) //неверный пароль
                     return TrackerResponseCode.NOAUTH;
 
                 return TrackerResponseCode.OK;
@@ -218,7 +218,7 @@ namespace JALTETEC.TrackerPersonal
 
         public override StorageRecord readFromStorage(uint Index)
         {
-            tracker_personal_storage_record StorageRecord = new tracker_personal_storage_record();
+            tracker_personal_storage_record record = new tracker_personal_storage_record();
             byte[] data = new byte[65];
             data[1] = CMD_READ_FLASH;
             // Only a 24-bit record index is sent. The upper byte of Index is dropped.
@@ -240,14 +240,14 @@ namespace JALTETEC.TrackerPersonal
                 // Drops the report ID, the command echo and the status byte, so data[0] of the
                 // payload is reply byte 3.
                 data = data.Where<byte>((val, idx) => (idx > 2)).ToArray();//убираем заголовок
-                StorageRecord.loadFromArray(ref data);
+                record.loadFromArray(ref data);
             }
             catch
             {
             }
             // On a CRC error or wrong echo the result is null. On an exception it is an empty,
             // unloaded record, so callers cannot tell a failed exchange from an empty record.
-            return StorageRecord;
+            return record;
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace JALTETEC.TrackerPersonal
             Index = Convert.ToUInt32(data[3]) << 24;
             Index += Convert.ToUInt32(data[4]) << 16;
             Index += Convert.ToUInt32(data[5]) << 8;
-            Index += (uint)data[6];
+            Index += data[6];
             return (TrackerResponseCode)data[2];
         }
 
@@ -328,8 +328,8 @@ namespace JALTETEC.TrackerPersonal
                 UInt32 time = (UInt32)(data[0] << 24 | data[1] << 16 | data[2] << 8 | data[3]);
                 // A byte shifted left by 24 yields a signed int, so a packed value of 0x80000000
                 // or more becomes negative before coord_to_degree.
-                double lat = (double)(data[4] << 24 | data[5] << 16 | data[6] << 8 | data[7]);
-                double lon = (double)(data[8] << 24 | data[9] << 16 | data[10] << 8 | data[11]);
+                double lat = data[4] << 24 | data[5] << 16 | data[6] << 8 | data[7];
+                double lon = data[8] << 24 | data[9] << 16 | data[10] << 8 | data[11];
                 telemetry.GpsTime = tracker.UnixTimeStampToDateTime(time);
                 // Accuracy is sent in units of 10.
                 telemetry.Accuracy = data[12] * 10;
@@ -514,7 +514,7 @@ namespace JALTETEC.TrackerPersonal
             hid_stream.Read(data, 0, 64);
             if (data[1] != CMD_SAVE_APNUSER)
                 return TrackerResponseCode.ERROR;
-            if (data[2] != 1)
+            if ((TrackerResponseCode)data[2] != TrackerResponseCode.OK)
                 return (TrackerResponseCode)data[2];
 
 
@@ -528,7 +528,7 @@ namespace JALTETEC.TrackerPersonal
             hid_stream.Read(data, 0, 64);
             if (data[1] != CMD_SAVE_APNPASS)
                 return TrackerResponseCode.ERROR;
-            if (data[2] != 1)
+            if ((TrackerResponseCode)data[2] != TrackerResponseCode.OK)
                 return (TrackerResponseCode)data[2];
 
             return (TrackerResponseCode)data[2];
@@ -600,7 +600,7 @@ namespace JALTETEC.TrackerPersonal
                 if (data[1] != CMD_READ_SETTINGS1) //ошибка передачи
                     return TrackerResponseCode.ERROR;
 
-                if (data[2] != 1)
+                if ((TrackerResponseCode)data[2] != TrackerResponseCode.OK)
                     return (TrackerResponseCode)data[2];
 
                 data = data.Where<byte>((val, idx) => (idx > 2)).ToArray();//убираем заголовок
@@ -626,14 +626,14 @@ namespace JALTETEC.TrackerPersonal
                 if (data[1] != CMD_READ_SETTINGS2) //ошибка передачи
                     return TrackerResponseCode.ERROR;
 
-                if (data[2] != 1)
+                if ((TrackerResponseCode)data[2] != TrackerResponseCode.OK)
                     return (TrackerResponseCode)data[2];
 
                 data = data.Where<byte>((val, idx) => (idx > 2)).ToArray();//убираем заголовок
                 // Motion delta is stored in tenths, so a raw 15 gives 1.5. saveSettings multiplies
                 // it back by 10.
                 settings.acc_motion_delta = (double)data[0] / 10.0;
-                settings.acc_motion_timeout = (byte)data[1];
+                settings.acc_motion_timeout = data[1];
                 settings.gsm_apn = System.Text.Encoding.ASCII.GetString(data, 2, 32).Trim('\0');  //APN      
                 settings.event_angle_change = data[34];
                 settings.event_period_time = data[35];
@@ -804,7 +804,7 @@ namespace JALTETEC.TrackerPersonal
             newRI = Convert.ToUInt32(data[3]) << 24;
             newRI += Convert.ToUInt32(data[4]) << 16;
             newRI += Convert.ToUInt32(data[5]) << 8;
-            newRI += (uint)data[6];
+            newRI += data[6];
 
             return (TrackerResponseCode)data[2];
         }
@@ -849,7 +849,7 @@ namespace JALTETEC.TrackerPersonal
             // Same bit layout that getSettings decodes from block 2, with bit 0 unused.
             data[41] = Convert.ToByte(((Convert.ToByte(settings.gps_replace_novalid) << 7) | (Convert.ToByte(settings.gps_epo_enable) << 6) | (Convert.ToByte(settings.zummer_enable) << 5) | (Convert.ToByte(settings.vibro_enable) << 4) | (Convert.ToByte(settings.lbs_enable) << 3) | (Convert.ToByte(settings.leds_enable) << 2) | (Convert.ToByte(settings.bluetooth_enable) << 1)));
             data[42] = settings.mode;
-            data[43] = (byte)(settings.gsm_power_on);
+            data[43] = settings.gsm_power_on;
             data[44] = (byte)(0xFF & (settings.gsm_power_period >> 8));
             data[45] = (byte)(0xFF & (settings.gsm_power_period));
             data[46] = (settings.low_batt_level);
@@ -997,7 +997,7 @@ namespace JALTETEC.TrackerPersonal
             try
             {
                 // Connect throws on failure rather than returning, and nothing here catches it.
-                client.Connect(t.settings.serv_ip, (int)t.settings.serv_port);
+                client.Connect(t.settings.serv_ip, t.settings.serv_port);
                 if (!client.Connected)
                 {
                     worker.ReportProgress(0, "Ошибка подключения к установленному серверу");

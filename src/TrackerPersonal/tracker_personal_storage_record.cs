@@ -22,7 +22,7 @@ namespace JALTETEC.TrackerPersonal
 
             EventType = buff[4];
             // Course is stored in 1.5-degree steps, so 240 gives 360.
-            Course = 1.5*((double)buff[5]);
+            Course = 1.5 * buff[5];
 
             // A first byte of 0x80 or more makes the shifted int negative.
             DateTime = tracker.UnixTimeStampToDateTime((buff[6] << 24) + (buff[7] << 16) + (buff[8] << 8) + buff[9]);
@@ -51,13 +51,13 @@ namespace JALTETEC.TrackerPersonal
             motion = Convert.ToBoolean(0x01 & (buff[23] >> 3));
 
             // The byte is read as signed, so 0xF6 gives -10.
-            temp = (buff[24] == 0) ? ((sbyte)0) : ((sbyte)buff[24]);
+            temp = (sbyte)buff[24];
 
             Alt = (buff[25] << 8) + buff[26];
             Steps = (buff[27] << 8) + buff[28];
 
             // HDOP is stored in tenths, so 25 gives 2.5.
-            hdop = ((double)(buff[33]) / 10.0);
+            hdop = buff[33] / 10.0;
 
             return true;
         }
